@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace XtremeCalendarControl
@@ -15,15 +16,19 @@ namespace XtremeCalendarControl
 		/// stops an exception.
 		/// </summary>
 		[DispId(1), PreserveSig]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool AddBitmap([In, ComAliasName("stdole.OLE_HANDLE")] int Handle, [In] int nID);
 
 		[DispId(2), PreserveSig]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool LoadBitmap([In, MarshalAs(UnmanagedType.BStr)] string Path, [In] int nID);
 
 		[DispId(3), PreserveSig]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool Remove([In] int nID);
 
 		[DispId(4), PreserveSig]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void RemoveAll();
 	}
 }

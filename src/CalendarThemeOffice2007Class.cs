@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace XtremeCalendarControl
@@ -12,15 +13,18 @@ namespace XtremeCalendarControl
 	public class CalendarThemeOffice2007Class : ICalendarThemeOffice2007, CalendarThemeOffice2007
 	{
 		[DispId(100), PreserveSig]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void RefreshMetrics();
 
 		/// <summary>
 		/// ImageList is passed as IDispatch, for example a CalendarThemeImageListClass.
 		/// </summary>
 		[DispId(102), PreserveSig]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetCustomIcons([In, MarshalAs(UnmanagedType.IDispatch)] object ImageList);
 
 		[DispId(103), PreserveSig]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void DoPropExchange([In, MarshalAs(UnmanagedType.Interface)] PropExchange pPX);
 	}
 }
