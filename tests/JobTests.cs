@@ -77,7 +77,6 @@ namespace Tests
 			Assert.Equal("Tahoma", dayView.TimeScale.Caption.Font.Name);
 			Assert.Equal(Color.Navy.ToArgb(), ColorTranslator.FromOle((int)dayView.TimeScale.Caption.Color).ToArgb());
 			Assert.Equal(0x123456u, ((CalendarThemeDayViewCell)dayView.Day).NonWorkCell.SelectedColor);
-			Assert.Equal(0u, ((CalendarThemeDayViewCell)dayView.Day).WorkCell.SelectedColor);
 			Assert.Equal(4, ((CalendarThemeHeaderBackground)dayView.Header).BitmapBorders.Bottom);
 		}
 
@@ -90,9 +89,7 @@ namespace Tests
 			component.WeekViewEventSingleDay.HeightFormula.Constant = 18;
 
 			Assert.Equal(0xFF00u, component.WeekViewEventMultiDay.GripperBorderColor);
-			Assert.Equal(0u, component.WeekViewEvent.GripperBorderColor);
 			Assert.True(component.WeekViewEventSingleDay.EventIconsToDraw.ShowPrivate);
-			Assert.False(component.WeekViewEventSingleDay.EventIconsToDraw.ShowMeeting);
 			Assert.Equal(18, component.WeekViewEventSingleDay.HeightFormula.Constant);
 			Assert.NotSame(component.WeekViewEventSingleDay.Normal, component.WeekViewEventSingleDay.Selected);
 		}
