@@ -17,7 +17,7 @@ namespace Example
 		{
 			Component.Register();
 
-			// Jobs 1 and 2: create the theme and an image list, fill it, hand it over, refresh.
+			// Create the theme and an image list, fill it, hand it over, refresh.
 			var theme = new CalendarThemeOffice2007Class();
 			var component = (Office2007Theme)Marshal.GetObjectForIUnknown(Marshal.GetIUnknownForObject(theme));
 			var icons = new CalendarThemeImageListClass();
@@ -33,7 +33,7 @@ namespace Example
 			theme.RefreshMetrics();
 			Console.WriteLine($"component: custom icons [{string.Join(",", component.CustomIcons.Bitmaps.Keys)}], metrics refreshed {component.RefreshCount} time(s)");
 
-			// Job 3: exchange the theme's settings.
+			// Exchange the theme's settings.
 			var settings = new PropertyBag();
 			theme.DoPropExchange(settings);
 			foreach (var setting in settings.Values)
@@ -41,7 +41,7 @@ namespace Example
 			icons.RemoveAll();
 			Console.WriteLine($"RemoveAll: component keeps {component.CustomIcons.Bitmaps.Count} icon(s)");
 
-			// Job 4: style the day view.
+			// Style the day view.
 			CalendarThemeOffice2007DayView dayView = component.DayView;
 			CalendarThemeDayViewTimeScale scale = dayView.TimeScale;
 			scale.BackgroundColor = Ole(Color.WhiteSmoke);
@@ -72,7 +72,7 @@ namespace Example
 			CalendarThemeRect borders = headerBackground.BitmapBorders;
 			Console.WriteLine($"header background: bitmap {headerBackground.BitmapID}, borders {borders.Left},{borders.Top},{borders.Right},{borders.Bottom}");
 
-			// Job 5: style week-view events.
+			// Style week-view events.
 			CalendarThemeOffice2007WeekViewEvent regular = component.WeekViewEvent;
 			regular.GripperBorderColor = Ole(Color.Navy);
 			regular.GripperBackgroundColor = Ole(Color.LightSteelBlue);
@@ -90,7 +90,7 @@ namespace Example
 			Console.WriteLine($"week view: gripper {Html(regular.GripperBorderColor)} on {Html(regular.GripperBackgroundColor)}, multi-day gripper {Html(multiDay.GripperBorderColor)} on {Html(multiDay.GripperBackgroundColor)}");
 			Console.WriteLine($"single-day events: normal and selected styles apart {singleDay.Normal != singleDay.Selected}, height {Describe(singleDay.HeightFormula)}, icons reminder {flags.ShowReminder} occurrence {flags.ShowOccurrence} exception {flags.ShowException} meeting {flags.ShowMeeting} private {flags.ShowPrivate}");
 
-			// Job 6: custom drawing of a few half-hour cells of today, as the component hands them over.
+			// Custom drawing of a few half-hour cells of today, as the component hands them over.
 			foreach (double hour in new[] { 8.0, 8.5, 20.0 })
 			{
 				DateTime begin = DateTime.Today.AddHours(hour);
